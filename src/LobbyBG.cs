@@ -3,7 +3,7 @@ using System.Collections;
 
 [System.Serializable]
 public class LobbyBG : MonoBehaviour {
-    string url = "https://lobby-content.example/db/background.jpg";
+    public string url = "https://lobby-content.example/db/background.jpg";
 
     /// <summary>
     /// Unity runs this Start as a coroutine.
