@@ -14,7 +14,7 @@ public class LobbyBG : MonoBehaviour {
         // Waits until the download finishes or fails before using it.
         yield return www;
 
-        renderer.material.mainTexture = www.texture;
+        if (www.error == null) renderer.material.mainTexture = www.texture;
     }
     
     public void Main() {}

@@ -11,7 +11,12 @@ public struct Quaternion { public static Quaternion Euler(float x, float y, floa
 
 public class WaitForSeconds(float seconds) { public int frames = (int)(seconds * 50); }
 
-public class WWW(string url) { public byte[] texture = new System.Net.WebClient().DownloadData(url); }
+public class WWW
+{
+	public byte[] texture;
+	public string error;
+	public WWW(string url) { try { texture = new System.Net.WebClient().DownloadData(url); } catch (Exception e) { error = e.Message; } }
+}
 
 public class Material { public byte[] mainTexture; }
 

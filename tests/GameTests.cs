@@ -19,6 +19,8 @@ public class GameTests
 		File.WriteAllBytes(path, [1, 2, 3]);
 		var lobby = new LobbyBG { url = "file://" + path };
 		MonoBehaviour.Play(0.1f, lobby);
+		File.Delete(path);
+		MonoBehaviour.Play(0.1f, lobby);
 		CollectionAssert.AreEqual(new byte[] { 1, 2, 3 }, lobby.renderer.material.mainTexture);
 	}
 }
