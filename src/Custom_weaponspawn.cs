@@ -29,8 +29,7 @@ public class custom_weaponspawn : MonoBehaviour
 	// Update is called once per frame
 	public virtual void Update()
 	{
-		bool temp = true;
-		if (Ready == temp)
+		if (Ready)
 		{
 			Instantiate(Weapon, new Vector3(PosX, PosY, PosZ), Quaternion.Euler(0, 0, 0));
 			// Cleared before restarting, otherwise every frame would spawn and start another
